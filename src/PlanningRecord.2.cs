@@ -1,4 +1,3 @@
-using NetOpenX.Rest.Core.Implements;
 using NetOpenX.Rest.Core.Interface;
 using NetOpenX.Rest.Core.Models.Attributes;
 using Newtonsoft.Json;
@@ -10,7 +9,7 @@ namespace NetOpenX.Rest.Model.NetOpenX
     /// Planlama ayrıntısı
     /// </summary>
     [JXCLass("TBLCARISTOK", "STOK_KODU,CARI_KOD,YAPKOD,BASTAR,SUBE_KODU")]
-    public class PlanningRecord : IModel
+    public partial class PlanningRecord : IModel
     {
                 
          /// <summary>
@@ -19,33 +18,33 @@ namespace NetOpenX.Rest.Model.NetOpenX
          /// </summary>
          ///<Column isprimary=true>STOK_KODU</Column>
          [JXColumn("STOK_KODU", isprimary = true)]
-         public string PrimaryKey1 { get; set; }
+         public string Stok_Kodu { get; set; }
          /// <summary>
           /// Cari Kodu
          /// Maks.Karakter Uzunluğu : 30
          /// </summary>
          ///<Column isprimary=true>CARI_KOD</Column>
          [JXColumn("CARI_KOD", isprimary = true)]
-         public string PrimaryKey2 { get; set; }
+         public string CARI_KOD { get; set; }
          /// <summary>
           /// Yapı Kodu
          /// Maks.Karakter Uzunluğu : 30
          /// </summary>
          ///<Column isprimary=true>YAPKOD</Column>
          [JXColumn("YAPKOD", isprimary = true)]
-         public string PrimaryKey3 { get; set; }
+         public string YapKod { get; set; }
          /// <summary>
           /// Başlangıç Tarihi
          /// </summary>
          ///<Column isprimary=true>BASTAR</Column>
          [JXColumn("BASTAR", isprimary = true)]
-         public DateTime? PrimaryKey4 { get; set; }
+         public DateTime? BASTAR { get; set; }
          /// <summary>
           /// Şube Kodu
          /// </summary>
          ///<Column isprimary=true>SUBE_KODU</Column>
          [JXColumn("SUBE_KODU", isprimary = true)]
-         public int? PrimaryKey5 { get; set; }
+         public int? Sube_Kodu { get; set; }
         /// <summary>
         /// OLMAZSA_PLANLAMA_A
         /// Maks.Karakter Uzunluğu : 20
