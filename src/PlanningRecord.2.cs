@@ -88,7 +88,6 @@ namespace NetOpenX.Rest.Model.NetOpenX
         /// YERIND
         /// </summary>
         ///<Column>YERIND</Column>
-        [JsonProperty("YERIND")]
         [JXColumn("YERIND")]
         public int? PlaceInd2 { get; set; }
         /// <summary>
@@ -113,7 +112,6 @@ namespace NetOpenX.Rest.Model.NetOpenX
         /// YERIND
         /// </summary>
         ///<Column>YERIND</Column>
-        [JsonProperty("YERIND")]
         [JXColumn("YERIND")]
         public int? PlaceInd3 { get; set; }
         /// <summary>
@@ -143,7 +141,6 @@ namespace NetOpenX.Rest.Model.NetOpenX
         /// YERIND
         /// </summary>
         ///<Column>YERIND</Column>
-        [JsonProperty("YERIND")]
         [JXColumn("YERIND")]
         public int? PlaceInd4 { get; set; }
         /// <summary>
@@ -305,7 +302,6 @@ namespace NetOpenX.Rest.Model.NetOpenX
         /// YERIND
         /// </summary>
         ///<Column>YERIND</Column>
-        [JsonProperty("YERIND")]
         [JXColumn("YERIND")]
         public int? PlaceInd5 { get; set; }
         /// <summary>
