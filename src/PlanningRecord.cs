@@ -210,17 +210,17 @@ namespace NetOpenX.Rest.Model.NetOpenX
                         catch
                         {
                             // If the retry also fails, only this model's KayitTarihi is reset to
-                            // new DateTime(), which is DateTime.MinValue. dal is left as it was,
+                            // DateTime.MinValue. dal is left as it was,
                             // so the record keeps its previous date and the model no longer holds
                             // the value the caller sent.
-                            this.KayitTarihi = new DateTime();
+                            this.KayitTarihi = DateTime.MinValue;
                         }
                     }
                     else
                     {
                         // Any other failure is not retried. The model's value drops to
                         // DateTime.MinValue and dal is not touched.
-                        this.KayitTarihi = new DateTime();
+                        this.KayitTarihi = DateTime.MinValue;
                     }
                 }
             }
@@ -255,12 +255,12 @@ namespace NetOpenX.Rest.Model.NetOpenX
                         {
                             // Only this model's value is reset to DateTime.MinValue here. dal
                             // keeps its earlier date.
-                            this.DuzeltmeTarihi = new DateTime();
+                            this.DuzeltmeTarihi = DateTime.MinValue;
                         }
                     }
                     else
                     {
-                        this.DuzeltmeTarihi = new DateTime();
+                        this.DuzeltmeTarihi = DateTime.MinValue;
                     }
                 }
             }
@@ -486,12 +486,12 @@ namespace NetOpenX.Rest.Model.NetOpenX
                         }
                         catch
                         {
-                            this.BASTAR = new DateTime();
+                            this.BASTAR = DateTime.MinValue;
                         }
                     }
                     else
                     {
-                        this.BASTAR = new DateTime();
+                        this.BASTAR = DateTime.MinValue;
                     }
                 }
             }
